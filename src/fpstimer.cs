@@ -43,6 +43,7 @@ public class FPStimer : MonoBehaviour
 
 	// Update is called once per frame
 	void Update () {
+		if (1f/Time.smoothDeltaTime >= int.MaxValue) return;
 		fps = (System.Convert.ToInt32 (1f/Time.smoothDeltaTime));
 		if (fps < minfps) {
 			minfps = fps;
